@@ -1,0 +1,20 @@
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Security.Permissions;
+
+using fenlevel.apex.FTC;
+
+using SCA;
+using SCA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.Data;
+
+/// <summary>
+/// Setup hook for this module's types; initLocations registers nothing and leaves the environment
+/// untouched.
+/// </summary>
+public class IDLTypesDotNetftcSetup
+{
+    public static void initLocations(SCADotNetBridgeEnvironment2 env)
+    {
+    }
+}
