@@ -6,7 +6,6 @@ using fenlevel.apex.FTC;
 
 using SCA;
 using SCA.PersistenceFW.CAEData;
-using SCA.PersistenceFW.Data;
 
 /// <summary>
 /// Setup hook for this module's types; initLocations registers nothing and leaves the environment
