@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Security;
-using System.Security.Permissions;
-
 using fenlevel.apex.FTC;
 
 using SCA;
